@@ -52,7 +52,7 @@ namespace ConceptComTimeSurvey
             System.Runtime.InteropServices.ComTypes.IConnectionPoint param = null;
             // This IID selects which connection point the container returns. Changing it
             // subscribes the sinks to a different outgoing interface.
-            System.Guid guid = new Guid(new byte[] { 0x86, 0x48, 0x35, 100, 0xcc, 0xa8, 0x99, 0x45, 0x80, 0x43, 0x3a, 0xc5, 0x89, 0xd8, 0x1a, 0xd8 });
+            System.Guid guid = typeof(__cptTimeSurveyQty).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out param);
             this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)param;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -132,7 +132,7 @@ namespace WelraVan
         private void Init()
         {
             IConnectionPoint pConnectionPoint = null;
-            Guid guid = new Guid(new byte[] { 0x54, 0x0f, 0x8f, 0xde, 0xbf, 0xf9, 0xa3, 0x43, 0xbb, 0x6d, 0x04, 0x21, 0x64, 0x68, 0x6d, 0x04 });
+            Guid guid = typeof(__xnDialogs).GUID;
             // FindConnectionPoint reports failure as an exception through the interop layer. In
             // that case m_ConnectionPoint and the list are left unchanged.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
@@ -686,7 +686,7 @@ namespace WelraVan
         private void Init()
         {
             IConnectionPoint pConnectionPoint = null;
-            Guid guid = new Guid(new byte[] { 0x8a, 0x91, 0xcd, 0x0e, 0x49, 0xf9, 0xbc, 0x47, 0x84, 0x0d, 0x41, 0x5e, 0x7d, 0x46, 0xc1, 0x1a });
+            Guid guid = typeof(__xnTimer).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
             m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

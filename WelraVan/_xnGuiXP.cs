@@ -9,7 +9,7 @@ namespace WelraVan
     /// object fails at runtime.
     /// </summary>
     [Guid("bc1d9b74-bcf2-4e4a-9c9d-bd3b407b80bd")]
-    [TypeLibType(0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     [ComImport]
     public interface _xnGuiXP
     {

@@ -6,7 +6,7 @@ namespace WelraVan
 
     [Guid("896b1d68-0b75-495d-8591-64d418a23d27")]
     [ComImport]
-    [TypeLibType(0x10d0)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     public interface _xnMD5
     {
         /// <summary>

@@ -49,12 +49,12 @@ namespace ConceptComTimeSurvey
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint param = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             // This IID selects which connection point the container returns. Changing it
             // subscribes the sinks to a different outgoing interface.
             System.Guid guid = typeof(__cptTimeSurveyQty).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out param);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)param;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -136,7 +136,7 @@ namespace WelraVan
             // FindConnectionPoint reports failure as an exception through the interop layer. In
             // that case m_ConnectionPoint and the list are left unchanged.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -688,7 +688,7 @@ namespace WelraVan
             IConnectionPoint pConnectionPoint = null;
             Guid guid = typeof(__xnTimer).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

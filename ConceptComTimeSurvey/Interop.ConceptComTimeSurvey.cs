@@ -425,7 +425,7 @@ namespace ConceptComTimeSurvey
         /// The new details object is passed by reference and may come back replaced.
         /// </summary>
         [DispId(1745027072)]
-        void set_Details([In, Out, MarshalAs(UnmanagedType.Interface)] ref cptTimeSurveyDets p0);
+        void set_Details([In, Out, MarshalAs(UnmanagedType.Interface)] ref cptTimeSurveyDets objDetails);
         [DispId(0x6003000e)]
         void ResetSurveyID();
     }

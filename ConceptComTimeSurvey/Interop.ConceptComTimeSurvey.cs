@@ -1,5 +1,4 @@
 using ExenetComDatabase;
-using ExenetComErrors;
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;

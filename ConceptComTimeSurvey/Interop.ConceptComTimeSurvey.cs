@@ -290,7 +290,7 @@ namespace ConceptComTimeSurvey
         [return: MarshalAs(UnmanagedType.Interface)]
         cptTimeSurveyErrs WriteAndCheck_Presence([In, MarshalAs(UnmanagedType.IDispatch), Out] ref object objRecords, [In, MarshalAs(UnmanagedType.BStr)] string sEmployee, [In, MarshalAs(UnmanagedType.BStr)] string sCause, [In] DateTime dateSurvey, [In, Optional, DefaultParameterValue(xn_eWriteAndCheckRollBacks.eRollBackOnError)] xn_eWriteAndCheckRollBacks iRollBack, [In, Optional] int lID, [In, Optional] int lSeconds, [In, Optional, MarshalAs(UnmanagedType.BStr)] string sJustification, [Optional, In, DateTimeConstant(599264352000000000L)] DateTime dateCheckStart, [Optional, In, DateTimeConstant(599264352000000000L)] DateTime dateCheckEnd);
         /// <summary>
-        /// sWhere is passed through as a string. The shown code does not check its content.
+        /// sWhere is passed through as a string.
         /// </summary>
         [DispId(0x60030018)]
         int DeleteAndCheck_Presence([In, MarshalAs(UnmanagedType.IDispatch), Out] ref object objRecords, [In, MarshalAs(UnmanagedType.BStr)] string sWhere, [In] xn_eWriteAndCheckRollBacks iRollBack = xn_eWriteAndCheckRollBacks.eRollBackOnError);
